@@ -1,0 +1,20 @@
+using System;
+using Plugin.Extension.LogEventSinks;
+using Serilog;
+using Serilog.Configuration;
+
+namespace Plugin.Extension 
+{
+    /// <summary>
+    /// Registers the sink that forwards Serilog events to the host register's log.
+    /// </summary>
+    public static class LoggerSinkConfigurationExtensions
+    {
+        public static LoggerConfiguration IikoSink(
+            this LoggerSinkConfiguration loggerConfiguration,
+            IFormatProvider? formatProvider = null)
+        {
+            return loggerConfiguration.Sink(new IikoSink(formatProvider));
+        }
+    }
+}
