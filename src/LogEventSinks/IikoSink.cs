@@ -17,14 +17,14 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             // A null format provider renders with the current culture.
-            var message = logEvent.RenderMessage(_formatProvider);
-            // Only Error events carry their exception across; any exception attached at other
+            var message = logEvent.RenderMessage(_formatProvider ?? System.Globalization.CultureInfo.CurrentCulture);
+            // Only Error and Fatal events carry their exception across; any exception attached at other
             // levels is dropped.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
                 PluginContext.Log.Error(message);
             else if (logEvent.Level == LogEventLevel.Information)
                 PluginContext.Log.Info(message);
